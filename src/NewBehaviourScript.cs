@@ -1,0 +1,40 @@
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable]
+public partial class NewBehaviourScript : MonoBehaviour {
+
+	public NewBehaviourScript () {
+		homingSensitivity = 0.1f;
+	}
+	
+	public virtual void Start () {
+		StartCoroutine(AutoExplode());
+	}
+	
+	public virtual void Update () {
+		if (target != null) {
+			var direction = target.position - transform.position;
+			var direct = Quaternion.LookRotation(direction);
+			// Each frame closes a fixed 0.1 of the remaining angle, so the turn rate depends on
+			// frame rate.
+			transform.rotation = Quaternion.Slerp(transform.rotation, direct, homingSensitivity);
+		}
+		transform.Translate(0f, 0f, speed * Time.deltaTime, Space.Self);
+	}
+	
+	public virtual void OnTriggerEnter (Collider other) {
+		ExplodeSelf();
+	}
+	
+	private void ExplodeSelf () {
+		Instantiate(explosion, transform.position, Quaternion.identity);
+		// Destroying the object also stops AutoExplode, so the projectile never explodes twice.
+		Destroy(gameObject);
+	}
+	
+	private IEnumerator AutoExplode () {
+		yield return new WaitForSeconds(autoDestroyAfter);
+		ExplodeSelf();
+	}
+}
