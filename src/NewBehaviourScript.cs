@@ -3,6 +3,8 @@ using System.Collections;
 
 [System.Serializable]
 public partial class NewBehaviourScript : MonoBehaviour {
+	public Transform target, explosion;
+	public float speed, autoDestroyAfter, homingSensitivity;
 
 	public NewBehaviourScript () {
 		homingSensitivity = 0.1f;
@@ -16,9 +18,7 @@ public partial class NewBehaviourScript : MonoBehaviour {
 		if (target != null) {
 			var direction = target.position - transform.position;
 			var direct = Quaternion.LookRotation(direction);
-			// Each frame closes a fixed 0.1 of the remaining angle, so the turn rate depends on
-			// frame rate.
-			transform.rotation = Quaternion.Slerp(transform.rotation, direct, homingSensitivity);
+			transform.rotation = Quaternion.Slerp(transform.rotation, direct, homingSensitivity * Time.deltaTime);
 		}
 		transform.Translate(0f, 0f, speed * Time.deltaTime, Space.Self);
 	}
