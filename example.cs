@@ -9,8 +9,8 @@ p.Start();
 float wait = 0;
 while (Transform.scene.Contains(p)) {
 	p.Update();
-	if (Vector3.Distance(p.position, target.position) < 1) p.OnTriggerEnter(null);
+	if (Vector3.Distance(p.position, target.position) < 1) { p.OnTriggerEnter(null); p.OnTriggerEnter(null); }
 	else if ((wait -= Time.deltaTime) <= 0 && p.routine.MoveNext()) wait += ((WaitForSeconds)p.routine.Current).seconds;
 	System.Console.WriteLine(p.position);
 }
-System.Diagnostics.Trace.Assert(Vector3.Distance(p.position, target.position) < 1);
+System.Diagnostics.Trace.Assert(Transform.scene.Count == 2 && Vector3.Distance(p.position, target.position) < 1);

@@ -5,6 +5,7 @@ using System.Collections;
 public partial class NewBehaviourScript : MonoBehaviour {
 	public Transform target, explosion;
 	public float speed, autoDestroyAfter, homingSensitivity;
+	private bool exploded;
 
 	public NewBehaviourScript () {
 		homingSensitivity = 0.1f;
@@ -28,8 +29,9 @@ public partial class NewBehaviourScript : MonoBehaviour {
 	}
 	
 	private void ExplodeSelf () {
+		if (exploded) return;
+		exploded = true;
 		Instantiate(explosion, transform.position, Quaternion.identity);
-		// Destroying the object also stops AutoExplode, so the projectile never explodes twice.
 		Destroy(gameObject);
 	}
 	

@@ -14,7 +14,7 @@ namespace UnityEngine {
 		public static Q LookRotation (Vector3 forward) => Q.CreateFromRotationMatrix(Matrix4x4.CreateWorld(default, -forward, Vector3.UnitY));
 	}
 	public class Transform {
-		public static System.Collections.Generic.List<Transform> scene = new();
+		public static ArrayList scene = new();
 		public Vector3 position;
 		public Q rotation = Q.Identity;
 		public Transform transform, gameObject;
